@@ -1,0 +1,16 @@
+namespace dortalin.core.wcf.sr.pesel.udostepnianie {
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Płeć.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://msw.gov.pl/srp/v3_0/domena/kmd/")]
+    public enum Plec {
+        
+        MEZCZYZNA,
+        
+        KOBIETA,
+    }
+}
