@@ -82,12 +82,12 @@ namespace dortalin.core.wcf.sr.pesel.wyszukiwanie {
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [MessageBodyMemberAttribute(Namespace="http://msw.gov.pl/srp/v3_0/uslugi/pesel/", Order=1)]
-        public dortalin.core.wcf.sr.pesel.weryfikacja.Kontekst kontekstWyszukiwania;
+        public dortalin.core.wcf.sr.pesel.wyszukiwanie.Kontekst kontekstWyszukiwania;
 
         public wyszukajOsobyRequest() {
         }
         
-        public wyszukajOsobyRequest(dortalin.core.wcf.sr.pesel.wyszukiwanie.KryteriaWyszukiwaniaOsob kryteriaWyszukiwania, dortalin.core.wcf.sr.pesel.weryfikacja.Kontekst kontekstWyszukiwania) {
+        public wyszukajOsobyRequest(dortalin.core.wcf.sr.pesel.wyszukiwanie.KryteriaWyszukiwaniaOsob kryteriaWyszukiwania, dortalin.core.wcf.sr.pesel.wyszukiwanie.Kontekst kontekstWyszukiwania) {
             this.kryteriaWyszukiwania = kryteriaWyszukiwania;
             this.kontekstWyszukiwania = kontekstWyszukiwania;
         }
@@ -141,7 +141,7 @@ namespace dortalin.core.wcf.sr.pesel.wyszukiwanie {
             return base.Channel.wyszukajOsoby(request);
         }
         
-        public dortalin.core.wcf.sr.pesel.wyszukiwanie.ListaZnalezionychOsob wyszukajOsoby(dortalin.core.wcf.sr.pesel.wyszukiwanie.KryteriaWyszukiwaniaOsob kryteriaWyszukiwania, dortalin.core.wcf.sr.pesel.weryfikacja.Kontekst kontekstWyszukiwania) {
+        public dortalin.core.wcf.sr.pesel.wyszukiwanie.ListaZnalezionychOsob wyszukajOsoby(dortalin.core.wcf.sr.pesel.wyszukiwanie.KryteriaWyszukiwaniaOsob kryteriaWyszukiwania, dortalin.core.wcf.sr.pesel.wyszukiwanie.Kontekst kontekstWyszukiwania) {
             wyszukajOsobyRequest inValue = new wyszukajOsobyRequest();
             inValue.kryteriaWyszukiwania = kryteriaWyszukiwania;
             inValue.kontekstWyszukiwania = kontekstWyszukiwania;
@@ -154,7 +154,7 @@ namespace dortalin.core.wcf.sr.pesel.wyszukiwanie {
             return base.Channel.wyszukajOsobyAsync(request);
         }
         
-        public System.Threading.Tasks.Task<wyszukajOsobyResponse> wyszukajOsobyAsync(dortalin.core.wcf.sr.pesel.wyszukiwanie.KryteriaWyszukiwaniaOsob kryteriaWyszukiwania, dortalin.core.wcf.sr.pesel.weryfikacja.Kontekst kontekstWyszukiwania) {
+        public System.Threading.Tasks.Task<wyszukajOsobyResponse> wyszukajOsobyAsync(dortalin.core.wcf.sr.pesel.wyszukiwanie.KryteriaWyszukiwaniaOsob kryteriaWyszukiwania, dortalin.core.wcf.sr.pesel.wyszukiwanie.Kontekst kontekstWyszukiwania) {
             wyszukajOsobyRequest inValue = new wyszukajOsobyRequest();
             inValue.kryteriaWyszukiwania = kryteriaWyszukiwania;
             inValue.kontekstWyszukiwania = kontekstWyszukiwania;
