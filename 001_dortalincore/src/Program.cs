@@ -28,7 +28,7 @@ namespace dortalin.core
             }
 
             // blokowanie pliku do odczytu
-            if (retCode == 0)
+            if (retCode == 0 && !string.IsNullOrEmpty(Settings.xmlInFileName))
             {
                 Console.WriteLine("Blokowanie i odczyt: " + Settings.xmlInFileName);
                 // The input file stays locked for the whole operation. It is released or deleted
