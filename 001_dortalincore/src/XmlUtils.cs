@@ -2697,7 +2697,7 @@ namespace dortalin.core
 
             if (resp != null)
             {
-                AddElem(doc, el, "data_wyjazdu", resp.dataPowrotu);
+                AddElem(doc, el, "data_wyjazdu", resp.dataWyjazdu);
             }
             else
             {

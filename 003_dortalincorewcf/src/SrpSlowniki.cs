@@ -28,7 +28,6 @@ namespace dortalin.core.wcf
         /// </summary>
         public void Pobierz(ref Int32 nrWersji)
         {
-            bool debugging = false;
             try
             {
                 SlownikiUdostepnianieClient c = new SlownikiUdostepnianieClient();
