@@ -41,9 +41,12 @@ namespace dortalin.ui
                     address.Dock = DockStyle.Fill;
                     address.Text = endpoint.GetAttribute("address");
                     addresses.Add(endpoint, address);
-                    table.Controls.Add(new Label { Text = endpoint.GetAttribute("contract"), AutoSize = true, Anchor = AnchorStyles.Left });
-                    table.Controls.Add(address);
+                    table.Controls.Add(new Label { Text = endpoint.GetAttribute("contract"), AutoSize = true, Anchor = AnchorStyles.Left }, 0, addresses.Count - 1);
+                    table.Controls.Add(address, 1, addresses.Count - 1);
+                    table.RowStyles.Add(new RowStyle(SizeType.AutoSize));
                 }
+                table.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+                table.RowCount = addresses.Count + 1;
             }
             catch (Exception ex)
             {

@@ -24,6 +24,7 @@ namespace dortalin.ui
             ClientSize = new System.Drawing.Size(800, 500);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Podgląd xml";
+            Shown += (s, e) => txtXml.Select(0, 0);
         }
 
         /// <summary>
@@ -34,14 +35,8 @@ namespace dortalin.ui
             Text = path;
             try
             {
-                var doc = new XmlDocument();
-                doc.Load(path);
-                var sw = new StringWriter();
-                using (var xw = XmlWriter.Create(sw, new XmlWriterSettings { Indent = true, NewLineChars = Environment.NewLine }))
-                {
-                    doc.Save(xw);
-                }
-                txtXml.Text = sw.ToString();
+                new XmlDocument().Load(path);
+                txtXml.Text = File.ReadAllText(path).Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
             }
             catch (Exception ex)
             {
