@@ -45,6 +45,7 @@ namespace dortalin.tests
             var input = Core.Write(dir, "req.xml",
                 "<wyszukiwanie id_req=\"U1\"><osoba id_w_kancelarii=\"1\" numer_sprawy=\"KM 1/26\"><numer_pesel><numer_pesel>92071598765</numer_pesel></numer_pesel></osoba></wyszukiwanie>");
             var outFile = Path.Combine(dir, "req_resp.xml");
+            var debug = Directory.CreateDirectory(Path.Combine(dir, "soap log")).FullName;
 
             InOutputFolder(form =>
             {
@@ -52,14 +53,17 @@ namespace dortalin.tests
                 Control<RadioButton>(form, "rbFind").Checked = true;
                 Control<TextBox>(form, "txtFileIn").Text = input;
                 Control<TextBox>(form, "txtFileOut").Text = outFile;
+                Control<CheckBox>(form, "chbSoapFolder").Checked = true;
+                Control<TextBox>(form, "txtSoapFolder").Text = debug;
 
                 Control<Button>(form, "btnDoIt").PerformClick();
 
                 var log = Control<TextBox>(form, "txtInfo").Text;
-                Assert.Contains("dortalin.core.exe --find --inxml \"" + input + "\" --outxml \"" + outFile + "\"", log);
+                Assert.Contains("dortalin.core.exe --find --inxml \"" + input + "\" --outxml \"" + outFile + "\" --debug \"" + debug + "\"", log);
                 Assert.Contains("Exit code: 0", log);
                 var person = Core.Load(outFile).Root.Element("osoba");
                 Assert.Equal("1", (string)person.Element("liczba"));
+                Assert.Single(Directory.GetFiles(debug, "*_req.txt"));
             });
         }
 
