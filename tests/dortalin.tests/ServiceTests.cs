@@ -69,12 +69,16 @@ namespace dortalin.tests
             var dir = Core.NewDir();
             var input = Core.Write(dir, "req.xml", ProvideRequest);
             var outFile = Path.Combine(dir, "out.xml");
+            var debug = Directory.CreateDirectory(Path.Combine(dir, "soap")).FullName;
 
             string output;
-            int rc = Core.Run(out output, "--provide", "--inxml", input, "--outxml", outFile, "--deleteInxml");
+            int rc = Core.Run(out output, "--provide", "--inxml", input, "--outxml", outFile, "--deleteInxml", "--debug", debug);
 
             Assert.Equal(0, rc);
             Assert.False(File.Exists(input));
+            Assert.Equal(3, Directory.GetFiles(debug, "*_req.txt").Length);
+            // Mono hands the fault reply of the unknown person to no message inspector.
+            Assert.InRange(Directory.GetFiles(debug, "*_resp.txt").Length, 2, 3);
             var doc = Core.Load(outFile);
             Assert.Equal("udostepnianie_response", doc.Root.Name.LocalName);
             Assert.Equal("80051212345", (string)Person(doc, "B1").Element("dane_osoby").Element("pesel"));
