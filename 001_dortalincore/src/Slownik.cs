@@ -65,9 +65,9 @@ namespace dortalin.core
                     srs.bladNieoczekiwany
                     );
 
-                // This assumes that srs.response is not null here. If it is null, the exception
-                // goes to the catch block, and no output file is written.
-                foreach (dortalin.core.wcf.sr.slowniki.Slownik slownik in srs.response)
+                // After a failed call srs.response is null. It is treated as no dictionaries, so
+                // the reply with the error nodes is still written.
+                foreach (dortalin.core.wcf.sr.slowniki.Slownik slownik in srs.response ?? new dortalin.core.wcf.sr.slowniki.Slownik[0])
                 {
                     int listaPozycjiSize = 0;
                     if (slownik.listaPozycji != null)

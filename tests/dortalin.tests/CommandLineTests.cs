@@ -5,7 +5,8 @@ using Xunit;
 namespace dortalin.tests
 {
     /// <summary>
-    /// dortalin.core.exe jobs that need no server: help and the refusals before any call.
+    /// dortalin.core.exe jobs that need no server: help, the refusals before any call, and an
+    /// unreachable service.
     /// </summary>
     public class CommandLineTests
     {
@@ -60,6 +61,29 @@ namespace dortalin.tests
             Assert.Equal("wyszukiwanie_response", resp.Name.LocalName);
             Assert.Equal("-10002", (string)resp.Attribute("rezultat"));
             Assert.Contains("id_req", (string)resp.Element("blad_inny").Element("opis"));
+        }
+
+        [Fact]
+        public void UnreachableDictionaryServiceGivesTheErrorReply()
+        {
+            // a copy of bin/ whose dictionary address points at a closed port
+            var bin = Core.NewDir();
+            foreach (var file in Directory.GetFiles(Core.BinDir))
+            {
+                File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
+            }
+            var config = Path.Combine(bin, "dortalin.core.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("localhost:18733/srp/slowniki", "localhost:18799/srp/slowniki"));
+            var outFile = Path.Combine(bin, "out.xml");
+
+            string output;
+            int rc = Core.RunIn(bin, out output, "--dictionary", "--outxml", outFile);
+
+            Assert.Equal(Core.Shown(ErrorCodes.SOAP_ERR), rc);
+            var resp = Core.Load(outFile).Root;
+            Assert.Equal("slowniki", resp.Name.LocalName);
+            Assert.Equal("1", (string)resp.Element("liczba_bledow"));
+            Assert.Contains("Błąd 1.1", (string)resp.Element("blad_inny").Element("opis"));
         }
     }
 

@@ -30,9 +30,17 @@ namespace dortalin.tests
 
         public static int Run(out string output, params string[] args)
         {
+            return RunIn(BinDir, out output, args);
+        }
+
+        /// <summary>
+        /// Runs dortalin.core.exe from binDir, e.g. a copy of bin/ with another config.
+        /// </summary>
+        public static int RunIn(string binDir, out string output, params string[] args)
+        {
             var psi = new ProcessStartInfo("mono", "dortalin.core.exe " + string.Join(" ", args.Select(a => "\"" + a + "\"")))
             {
-                WorkingDirectory = BinDir,
+                WorkingDirectory = binDir,
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
                 StandardOutputEncoding = Encoding.UTF8
