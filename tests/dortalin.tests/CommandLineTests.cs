@@ -88,29 +88,30 @@ namespace dortalin.tests
     }
 
     /// <summary>
-    /// Training mode copies the prepared reply and prints the progress lines; no service is called.
+    /// Training mode copies the reply shipped beside dortalin.ui.exe.config and prints the progress
+    /// lines; no service is called.
     /// </summary>
     public class TrainingFindTests
     {
         [Fact]
         public void FindCopiesThePreparedReply()
         {
-            Training("--find", "--trainingOutFileForFind", "--trainingNodesCountForFind");
+            Training("--find", "--trainingOutFileForFind", "szkolenie_find_resp.xml", "--trainingNodesCountForFind", "wyszukiwanie_response");
         }
 
-        internal static void Training(string operation, string fileOption, string countOption)
+        internal static void Training(string operation, string fileOption, string shipped, string countOption, string reply)
         {
             var dir = Core.NewDir();
-            var prepared = Core.Write(dir, "prepared.xml", "<odpowiedz szkolenie=\"1\"/>");
             var input = Core.Write(dir, "req.xml", "<x id_req=\"1\"/>");
             var outFile = Path.Combine(dir, "out.xml");
 
             string output;
-            int rc = Core.Run(out output, operation, "--trainingMode", fileOption, prepared, countOption, "3",
+            int rc = Core.Run(out output, operation, "--trainingMode", fileOption, shipped, countOption, "3",
                 "--inxml", input, "--outxml", outFile);
 
             Assert.Equal(0, rc);
-            Assert.Equal(File.ReadAllText(prepared), File.ReadAllText(outFile));
+            Assert.Equal(File.ReadAllText(Path.Combine(Core.BinDir, shipped)), File.ReadAllText(outFile));
+            Assert.Equal(reply, Core.Load(outFile).Root.Name.LocalName);
             Assert.Contains("req to srp  1/3", output);
             Assert.Contains("req to srp  3/3", output);
         }
@@ -121,7 +122,7 @@ namespace dortalin.tests
         [Fact]
         public void ProvideCopiesThePreparedReply()
         {
-            TrainingFindTests.Training("--provide", "--trainingOutFileForProvide", "--trainingNodesCountForProvide");
+            TrainingFindTests.Training("--provide", "--trainingOutFileForProvide", "szkolenie_provide_resp.xml", "--trainingNodesCountForProvide", "udostepnianie_response");
         }
     }
 }
