@@ -129,6 +129,10 @@ namespace dortalin.core
                     Console.WriteLine("Usuwanie: " + Settings.xmlInFileName);
                     retCode = XmlUtils.UnlockAndDeleteInFile();
                 }
+                else
+                {
+                    XmlUtils.UnlockInFile();
+                }
             }
             else
             {

@@ -253,9 +253,10 @@ namespace dortalin.core
             {
                 return -1;
             }
-            // The same path for input and output is refused for find and provide. Dictionary mode
-            // has no input, so two empty names would otherwise match.
-            if (Settings.xmlInFileName.Equals(Settings.xmlOutFileName) && Settings.operationCode != 3)
+            // The same path for input and output is refused for find and provide. Two empty names
+            // (no file given, or dictionary mode without input) are left to the check below.
+            if (!string.IsNullOrEmpty(Settings.xmlInFileName) &&
+                Settings.xmlInFileName.Equals(Settings.xmlOutFileName) && Settings.operationCode != 3)
             {
                 int retCorde = -1001;
                 Console.WriteLine(retCorde.ToString() + " " + ErrorCodes.ErrorToStr(retCorde));

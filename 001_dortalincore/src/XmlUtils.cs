@@ -33,14 +33,14 @@ namespace dortalin.core
         }
 
         /// <summary>
-        /// Proves write access by actually writing. The file's contents are replaced by the four
-        /// characters test, and the file is created if it does not exist.
+        /// Proves write access by opening the file for writing. An existing file keeps its
+        /// contents, and the file is created empty if it does not exist.
         /// </summary>
         public static int CanWriteFile(string filePath)
         {
             try
             {
-                File.WriteAllText(filePath, "test");
+                File.OpenWrite(filePath).Close();
             }
             catch (Exception ex)
             {
@@ -180,9 +180,9 @@ namespace dortalin.core
             Settings.xmlInStream.Position = 0;
             xdoc.Load(Settings.xmlInStream);
 
-            // The request identifier is the id_req attribute on the root element. An empty or
-            // whitespace value is rejected before any person is processed.
-            var idReq = xdoc.DocumentElement.Attributes["id_req"].Value;
+            // The request identifier is the id_req attribute on the root element. A missing, empty
+            // or whitespace value is rejected before any person is processed.
+            var idReq = xdoc.DocumentElement.Attributes["id_req"]?.Value;
 
             if (string.IsNullOrWhiteSpace(idReq))
             {
@@ -766,7 +766,7 @@ namespace dortalin.core
             AddElem(doc, danEl, "data_urodzenia", person.dataUrodzenia);
             AddElem(doc, danEl, "id_osoby", person.idOsoby);
             AddElem(doc, danEl, "id_osoby_pocz_l", person.idOsobyPoczatkuLancucha);
-            AddElem(doc, danEl, "imie_dugie", person.imieDrugie);
+            AddElem(doc, danEl, "imie_drugie", person.imieDrugie);
             AddElem(doc, danEl, "imie_pierwsze", person.imiePierwsze);
             AddElem(doc, danEl, "miejsce_urodzenia", person.miejsceUrodzenia);
             AddElem(doc, danEl, "nazwisko", person.nazwisko);
@@ -930,7 +930,7 @@ namespace dortalin.core
             Settings.xmlInStream.Position = 0;
             xdoc.Load(Settings.xmlInStream);
 
-            var idReq = xdoc.DocumentElement.Attributes["id_req"].Value;
+            var idReq = xdoc.DocumentElement.Attributes["id_req"]?.Value;
 
             if (string.IsNullOrWhiteSpace(idReq))
             {

@@ -33,6 +33,7 @@ namespace dortalin.tests
 
             Assert.Equal(Core.Shown(ErrorCodes.IN_EQUALS_OUT), rc);
             Assert.Contains("-1001", output);
+            Assert.Equal("<wyszukiwanie id_req=\"1\"/>", File.ReadAllText(file));
         }
 
         [Fact]
