@@ -63,10 +63,12 @@ namespace dortalin.core.wcf
         }
         finally
         {
-          // Close on a faulted channel throws, so only an opened channel is closed here.
+          // Close on a faulted channel throws, so only an opened channel is closed here and any
+          // other is aborted.
           if(serviceClient.State==CommunicationState.Opened)
           { serviceClient.Close();
           }
+          else { serviceClient.Abort(); }
         }
       }
       catch (Exception e) { bladNieoczekiwany = "Błąd 1.2 "+dortalin.core.tools.Misc.FullExcMsg(e); }

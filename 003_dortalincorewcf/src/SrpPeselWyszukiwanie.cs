@@ -130,10 +130,12 @@ namespace dortalin.core.wcf
         }
         finally
         {
-          // Only an opened channel is closed, because Close on a faulted channel throws.
+          // Only an opened channel is closed, because Close on a faulted channel throws; any
+          // other channel is aborted.
           if(serviceClient.State==CommunicationState.Opened)
           { serviceClient.Close();
           }
+          else { serviceClient.Abort(); }
         }
       }
       catch (Exception e) { bladNieoczekiwany = "Błąd 1.2 "+dortalin.core.tools.Misc.FullExcMsg(e); }
@@ -156,8 +158,8 @@ namespace dortalin.core.wcf
     { // chceck kind
       // Rejects pairs not in the kinds table before anything in inKryteria is touched.
       if(!SrpPeselWyszukiwanieKinds.KindExists(kind,nestedKind)) { throw new dortalin.core.tools.except.DortalinParameterValidation("Nie zdefiniowano parametru dla ["+kind+", "+nestedKind+"]"); }
-      // Whitespace-only values are rejected, but a non-blank value is stored untrimmed.
-      if(String.IsNullOrEmpty(value.Trim()))                     { throw new dortalin.core.tools.except.DortalinParameterValidation("Pusta wartość przekazanego parametru ["+kind+", "+nestedKind+"]"); }
+      // Null or whitespace-only values are rejected, but a non-blank value is stored untrimmed.
+      if(String.IsNullOrWhiteSpace(value))                       { throw new dortalin.core.tools.except.DortalinParameterValidation("Pusta wartość przekazanego parametru ["+kind+", "+nestedKind+"]"); }
       // construct main parameter objekt      
       switch ((int)(Math.Truncate((double)(kind/100)*100)))
       { case KR_PESEL_URODZENIA_0 : { if (inKryteria.kryteriumDanychUrodzenia==null) { inKryteria.kryteriumDanychUrodzenia = new KryteriumDanychUrodzenia(); }  break; }

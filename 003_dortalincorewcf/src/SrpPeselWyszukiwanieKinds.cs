@@ -154,7 +154,7 @@ namespace dortalin.core.wcf
 {11000, "stan_cywilny"},
 {11001, "data_zmiany"},
 {11002, "forma_ustania"},
-{11003, "imie_wspolmazonka"},
+{11003, "imie_wspolmalzonka"},
 {11004, "nazwisko_rodowe_wspolmalzonka"},
 {11005, "numer_aktu"},
 {11006, "numer_pesel_wspolmalzonka"},

@@ -28,6 +28,11 @@ namespace dortalin.core.wcf
         /// </summary>
         public void Pobierz(ref Int32 nrWersji)
         {
+            this.response = null;
+            this.bladTechniczny = null;
+            this.bladBiznesowy = null;
+            this.bladNieoczekiwany = null;
+            this.liczbaBledow = 0;
             try
             {
                 SlownikiUdostepnianieClient c = new SlownikiUdostepnianieClient();
@@ -66,9 +71,11 @@ namespace dortalin.core.wcf
                 finally
                 {
                     // The client is closed only when it is in the Opened state. Calling Close on a
-                    // faulted channel would throw.
+                    // faulted channel would throw, so any other client is aborted.
                     if (c.State == CommunicationState.Opened)
                         c.Close();
+                    else
+                        c.Abort();
                 }
             }
             catch (Exception e)
@@ -78,8 +85,8 @@ namespace dortalin.core.wcf
                 // errors of the call itself.
                 this.bladNieoczekiwany = "Błąd 1.2 " + Misc.FullExcMsg(e);
             }
-            // The count is added to, not reset. If Pobierz is called again on the same instance,
-            // earlier errors stay in the fields and are counted again.
+            // The fields and the count are reset at the start, so a second call on the same
+            // instance reports only its own errors.
             if (this.bladBiznesowy != null)
                 this.liczbaBledow += 1;
             if (this.bladTechniczny != null)

@@ -18,7 +18,8 @@ namespace dortalin.tests
             "<nazwisko><nazwisko>Kowalski</nazwisko></nazwisko>" +
             "<dane_urodzenia><nazwisko_rodowe_matki>NOWAK</nazwisko_rodowe_matki><nazwisko_rodowe_ojca>KOWALSKI</nazwisko_rodowe_ojca></dane_urodzenia>" +
             "</osoba>" +
-            "<osoba id_w_kancelarii=\"A2\" numer_sprawy=\"KM 2/26\"><imie><imie_pierwsze>Zenon</imie_pierwsze></imie></osoba>" +
+            "<osoba id_w_kancelarii=\"A2\" numer_sprawy=\"KM 2/26\"><imie><imie_pierwsze>Zenon</imie_pierwsze></imie>" +
+            "<stan_cywilny><imie_wspolmalzonka>ANNA</imie_wspolmalzonka></stan_cywilny></osoba>" +
             "</wyszukiwanie>";
 
         const string ProvideRequest =
@@ -54,13 +55,15 @@ namespace dortalin.tests
             Assert.Equal("0", (string)notFound.Element("liczba"));
             Assert.Null(notFound.Element("dane_osoby"));
 
-            // Each parent's birth surname stands in its own element of the request sent.
+            // Each parent's birth surname and the spouse's first name stand in their own elements
+            // of the requests sent.
             var requests = Directory.GetFiles(debug, "*_req.txt");
             Assert.Equal(2, requests.Length);
             Assert.Equal(2, Directory.GetFiles(debug, "*_resp.txt").Length);
             var sent = requests.Select(File.ReadAllText).Single(t => t.Contains("Kowalski"));
             Assert.Contains("<nazwiskoRodoweMatki>NOWAK</nazwiskoRodoweMatki>", sent);
             Assert.Contains("<nazwiskoRodoweOjca>KOWALSKI</nazwiskoRodoweOjca>", sent);
+            Assert.Contains(requests.Select(File.ReadAllText), t => t.Contains("<imieWspolmalzonka>ANNA</imieWspolmalzonka>"));
         }
 
         [Fact]

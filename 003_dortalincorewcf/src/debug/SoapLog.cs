@@ -15,12 +15,12 @@ namespace dortalin.core.wcf.debug
             }
             var str = new StringBuilder(128);
             str.Append("SOAP ");
-            str.Append(DateTime.Now.ToString("yyyy-MM-gg hh:mm:ss"));
+            str.Append(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             str.AppendLine();
             str.Append(httpHeads);
             str.AppendLine();
             str.AppendLine();
-            str.Append(httpHeads);
+            str.Append(soapMsg);
         }
 
         /// <summary>
