@@ -171,7 +171,7 @@ namespace dortalin.core
                 }
                 else
                 {
-                    retCode = -99999;
+                    retCode = ErrorCodes.UNEXPECTED_EXCEPTION;
                 }
                 retMsg = Misc.FullExcMsg(e);
 

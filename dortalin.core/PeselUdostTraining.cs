@@ -39,7 +39,7 @@ namespace dortalin.core
             {
                 // Every failure, such as a missing prepared file, maps to -99999. No output file
                 // is written in that case.
-                retCode = -99999;
+                retCode = ErrorCodes.UNEXPECTED_EXCEPTION;
                 retMsg = Misc.FullExcMsg(e);
             }
 

@@ -176,7 +176,7 @@ namespace dortalin.core
                 }
                 else
                 {
-                    retCode = -99999;
+                    retCode = ErrorCodes.UNEXPECTED_EXCEPTION;
                 }
                 retMsg = Misc.FullExcMsg(e);
 

@@ -32,7 +32,7 @@ namespace dortalin.core
             }
             catch (System.Exception e)
             {
-                retCode = -99999;
+                retCode = ErrorCodes.UNEXPECTED_EXCEPTION;
                 retMsg = Misc.FullExcMsg(e);
             }
 

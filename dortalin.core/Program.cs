@@ -22,7 +22,7 @@ namespace dortalin.core
             retCode = ReadArgs(args);
             // -1 means help was requested, or the arguments were missing or incomplete. Help is
             // printed and no file is locked.
-            if (retCode == -1)
+            if (retCode == ErrorCodes.HELP_NEEDED)
             {
                 PrintHelpInfo();
             }

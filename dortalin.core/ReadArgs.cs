@@ -90,7 +90,7 @@ namespace dortalin.core
             // za mało parametrów
             if (args == null || args.Length == 0)
             {
-                return -1;
+                return ErrorCodes.HELP_NEEDED;
             }
 
             // Help is checked before any other argument, so --help wins even if other options are
@@ -103,7 +103,7 @@ namespace dortalin.core
                     || args[i].Trim().ToUpper().Equals("--?")
                     )
                 {
-                    return -1;
+                    return ErrorCodes.HELP_NEEDED;
                 }
             }
 
@@ -251,23 +251,23 @@ namespace dortalin.core
 
             if (Settings.operationCode == 0)
             {
-                return -1;
+                return ErrorCodes.HELP_NEEDED;
             }
             // The same path for input and output is refused for find and provide. Two empty names
             // (no file given, or dictionary mode without input) are left to the check below.
             if (!string.IsNullOrEmpty(Settings.xmlInFileName) &&
                 Settings.xmlInFileName.Equals(Settings.xmlOutFileName) && Settings.operationCode != 3)
             {
-                int retCorde = -1001;
-                Console.WriteLine(retCorde.ToString() + " " + ErrorCodes.ErrorToStr(retCorde));
-                return retCorde;
+                int retCode = ErrorCodes.IN_EQUALS_OUT;
+                Console.WriteLine(retCode.ToString() + " " + ErrorCodes.ErrorToStr(retCode));
+                return retCode;
             }
 
             // powinny być wypełnione dla operacji inne niż pobieranie słowników
             if (string.IsNullOrEmpty(Settings.xmlOutFileName) ||
                 (Settings.operationCode != 3 && string.IsNullOrEmpty(Settings.xmlInFileName)))
             {
-                return -1;
+                return ErrorCodes.HELP_NEEDED;
             }
 
 

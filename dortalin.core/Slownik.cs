@@ -100,7 +100,7 @@ namespace dortalin.core
                 if (srs.liczbaBledow > 0)
                 {
                     retMsg = "Liczba błędów: " + srs.liczbaBledow;
-                    retCode = -50001;
+                    retCode = ErrorCodes.SOAP_ERR;
                 }
                 else
                 {
@@ -117,7 +117,7 @@ namespace dortalin.core
                 {
                     // Unlike find and provide, the catch block writes no error output file. The
                     // code and message reach only the console.
-                    retCode = -99999;
+                    retCode = ErrorCodes.UNEXPECTED_EXCEPTION;
                 }
                 retMsg = Misc.FullExcMsg(e);
             }

@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using System.Security;
 using System.Xml;
+using dortalin.core.tools;
 using dortalin.core.tools.except;
 using dortalin.core.wcf;
 using dortalin.core.wcf.sr.pesel.udostepnianie;
@@ -2841,40 +2842,40 @@ namespace dortalin.core
         {
             if (ex is FileNotFoundException)
             {
-                return (-11);
+                return (ErrorCodes.FILE_NOT_FOUND);
             }
 
             if (ex is DirectoryNotFoundException)
             {
-                return (-12);
+                return (ErrorCodes.DIR_NOT_FOUND);
             }
 
             if (ex is ArgumentException || ex is ArgumentNullException || ex is PathTooLongException)
             {
-                return (-13);
+                return (ErrorCodes.INVALID_PATH);
             }
 
             if (ex is UnauthorizedAccessException)
             {
-                return (-15);
+                return (ErrorCodes.UNAUTHORIZED_ACCESS);
             }
 
             if (ex is SecurityException)
             {
-                return (-16);
+                return (ErrorCodes.SECURITY_EXCEPTION);
             }
 
             if (ex is NotSupportedException)
             {
-                return (-17);
+                return (ErrorCodes.NOT_SUPPORTED);
             }
 
             if (ex is IOException)
             {
-                return (-14);
+                return (ErrorCodes.IO_EXCEPTION);
             }
 
-            return (-99999);
+            return (ErrorCodes.UNEXPECTED_EXCEPTION);
         }
 
         /// <summary>
