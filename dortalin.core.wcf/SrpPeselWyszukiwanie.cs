@@ -49,9 +49,9 @@ namespace dortalin.core.wcf
     private const int  KR_PESEL_URODZENIA_NAZW_ROD_MA     = 10008;
     private const int  KR_PESEL_URODZENIA_NR_AKT          = 10009;
     private const int  KR_PESEL_URODZENIA_PLEC            = 10010;
-    private const int  KR_PESEL_WYJ_KRAJU_DAT             = 10101;
-    private const int  KR_PESEL_WYJ_KRAJU_TERY            = 10102;
-    private const int  KR_PESEL_WYJ_KRAJU_NR_AKT          = 10103;
+    private const int  KR_PESEL_ZGON_DAT                  = 10101;
+    private const int  KR_PESEL_ZGON_TERY                 = 10102;
+    private const int  KR_PESEL_ZGON_NR_AKT               = 10103;
     private const int  KR_PESEL_CUDZ_DOK_DAT_WAZN         = 10201;
     private const int  KR_PESEL_CUDZ_DOK_NR               = 10202;
     private const int  KR_PESEL_DOWOD_DAT_WAZN            = 10301;
@@ -95,9 +95,9 @@ namespace dortalin.core.wcf
     private const int  KR_PESEL_STAN_CYW_WYST_WYS_NAZ_KRA = 11011;
     private const int  KR_PESEL_STAN_CYW_WYST_WYS_NR_USC  = 11012;
     private const int  KR_PESEL_STAN_CYW_WYST_WYS_ROD_ORG = 11013;
-    private const int  KR_PESEL_CUDZ_DOK_DAT              = 11101;
-    private const int  KR_PESEL_CUDZ_DOK_KOD_KRJU         = 11102;
-    private const int  KR_PESEL_CUDZ_DOK_KOD_TERY         = 11103;
+    private const int  KR_PESEL_WYJ_KRAJU_DAT             = 11101;
+    private const int  KR_PESEL_WYJ_KRAJU_KOD_KRJU        = 11102;
+    private const int  KR_PESEL_WYJ_KRAJU_KOD_TERY        = 11103;
     private const int  KR_PESEL_NR_PESEL                  = 11201;
     //
     public void Wyszukaj()
@@ -161,7 +161,7 @@ namespace dortalin.core.wcf
       // Null or whitespace-only values are rejected, but a non-blank value is stored untrimmed.
       if(String.IsNullOrWhiteSpace(value))                       { throw new dortalin.core.tools.except.DortalinParameterValidation("Pusta wartość przekazanego parametru ["+kind+", "+nestedKind+"]"); }
       // construct main parameter objekt      
-      switch ((int)(Math.Truncate((double)(kind/100)*100)))
+      switch (kind/100*100)
       { case KR_PESEL_URODZENIA_0 : { if (inKryteria.kryteriumDanychUrodzenia==null) { inKryteria.kryteriumDanychUrodzenia = new KryteriumDanychUrodzenia(); }  break; }
         case KR_PESEL_ZGON_0      : { if (inKryteria.kryteriumDanychZgonu==null) { inKryteria.kryteriumDanychZgonu = new KryteriumDanychZgonu(); } break; }
         case KR_PESEL_CUDZ_DOK_0  : { if (inKryteria.kryteriumDokumentuCudzoziemca==null) { inKryteria.kryteriumDokumentuCudzoziemca = new KryteriumDokumentuCudzoziemca(); } break; }
@@ -198,9 +198,9 @@ namespace dortalin.core.wcf
         // The Specified flag has to be set, or the enum value is not serialized.
         case KR_PESEL_URODZENIA_PLEC           : { inKryteria.kryteriumDanychUrodzenia.plec = Tools.SexToEnum(value); inKryteria.kryteriumDanychUrodzenia.plecSpecified = true; break; }
         // kryteriumDanychZgonu
-        case KR_PESEL_WYJ_KRAJU_DAT            : { if (inKryteria.kryteriumDanychZgonu.dataZgonu==null) { inKryteria.kryteriumDanychZgonu.dataZgonu = new KryteriumDat(); } inKryteria.kryteriumDanychZgonu.dataZgonu.Item = value; break; }
-        case KR_PESEL_WYJ_KRAJU_TERY           : { inKryteria.kryteriumDanychZgonu.kodTerytorialnyWystawcyAktu = value; break; }
-        case KR_PESEL_WYJ_KRAJU_NR_AKT         : { inKryteria.kryteriumDanychZgonu.numerAktu = value; break; }
+        case KR_PESEL_ZGON_DAT                 : { if (inKryteria.kryteriumDanychZgonu.dataZgonu==null) { inKryteria.kryteriumDanychZgonu.dataZgonu = new KryteriumDat(); } inKryteria.kryteriumDanychZgonu.dataZgonu.Item = value; break; }
+        case KR_PESEL_ZGON_TERY                : { inKryteria.kryteriumDanychZgonu.kodTerytorialnyWystawcyAktu = value; break; }
+        case KR_PESEL_ZGON_NR_AKT              : { inKryteria.kryteriumDanychZgonu.numerAktu = value; break; }
         // kryteriumDokumentuCudzoziemca
         case KR_PESEL_CUDZ_DOK_DAT_WAZN        : { if (inKryteria.kryteriumDokumentuCudzoziemca.dataWaznosci==null) { inKryteria.kryteriumDokumentuCudzoziemca.dataWaznosci = new KryteriumDat(); } inKryteria.kryteriumDokumentuCudzoziemca.dataWaznosci.Item = value; break; }
         case KR_PESEL_CUDZ_DOK_NR              : { inKryteria.kryteriumDokumentuCudzoziemca.seriaINumer = value; break; }
@@ -260,9 +260,9 @@ namespace dortalin.core.wcf
         case KR_PESEL_STAN_CYW_WYST_WYS_NR_USC : { if (inKryteria.kryteriumStanuCywilnego.wystawcaAktu==null) { inKryteria.kryteriumStanuCywilnego.wystawcaAktu = new Organ(); } inKryteria.kryteriumStanuCywilnego.wystawcaAktu.numerUSC = value; break; }
         case KR_PESEL_STAN_CYW_WYST_WYS_ROD_ORG: { if (inKryteria.kryteriumStanuCywilnego.wystawcaAktu==null) { inKryteria.kryteriumStanuCywilnego.wystawcaAktu = new Organ(); } inKryteria.kryteriumStanuCywilnego.wystawcaAktu.rodzajOrganu = value; break; }
         // kryteriumWyjazdu
-        case KR_PESEL_CUDZ_DOK_DAT             : { if (inKryteria.kryteriumWyjazdu.dataWyjazdu==null) { inKryteria.kryteriumWyjazdu.dataWyjazdu = new KryteriumDat(); } inKryteria.kryteriumWyjazdu.dataWyjazdu.Item = value; break; }
-        case KR_PESEL_CUDZ_DOK_KOD_KRJU        : { inKryteria.kryteriumWyjazdu.kodKrajuWyjazdu = value; break; }
-        case KR_PESEL_CUDZ_DOK_KOD_TERY        : { inKryteria.kryteriumWyjazdu.kodTerytorialnyOrganuRejestrujacego = value; break; }
+        case KR_PESEL_WYJ_KRAJU_DAT            : { if (inKryteria.kryteriumWyjazdu.dataWyjazdu==null) { inKryteria.kryteriumWyjazdu.dataWyjazdu = new KryteriumDat(); } inKryteria.kryteriumWyjazdu.dataWyjazdu.Item = value; break; }
+        case KR_PESEL_WYJ_KRAJU_KOD_KRJU       : { inKryteria.kryteriumWyjazdu.kodKrajuWyjazdu = value; break; }
+        case KR_PESEL_WYJ_KRAJU_KOD_TERY       : { inKryteria.kryteriumWyjazdu.kodTerytorialnyOrganuRejestrujacego = value; break; }
         // kryteriaWyszukiwaniaOsob
         case KR_PESEL_NR_PESEL                 : { inKryteria.numerPesel = value; break; }
       }
