@@ -147,12 +147,12 @@ namespace dortalin.core
                     // that has only errors gets error nodes and no dane_osoby.
                     if (_find.persons[pi].responseU != null)
                     {
-                        XmlElement xmlDanebElm = XmlUtils.AddEmptyElem(
+                        XmlElement xmlDaneElm = XmlUtils.AddEmptyElem(
                             outDoc,
                             xmlPerson,
                             "dane_osoby"
                             );
-                        XmlUtils.FillUdostResp(outDoc, xmlDanebElm, _find.persons[pi].responseU);
+                        XmlUtils.FillUdostResp(outDoc, xmlDaneElm, _find.persons[pi].responseU);
                     }
                 }
                 // Output is saved before Close. Any exception up to here goes to the catch block,

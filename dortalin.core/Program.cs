@@ -85,14 +85,14 @@ namespace dortalin.core
 
                     if (Settings.trainingMode)
                     {
-                        PeselUdostTraining wyszuk = new PeselUdostTraining();
-                        retCode = wyszuk.Udostepnianie(out retMsg);
+                        PeselUdostTraining udost = new PeselUdostTraining();
+                        retCode = udost.Udostepnianie(out retMsg);
                     }
                     else
                     {
-                        PeselUdost wyszuk = new PeselUdost();
-                        wyszuk.OnWyszukiwanie += ShowProgress;
-                        retCode = wyszuk.Udostepnianie(out retMsg);
+                        PeselUdost udost = new PeselUdost();
+                        udost.OnWyszukiwanie += ShowProgress;
+                        retCode = udost.Udostepnianie(out retMsg);
                     }
 
                     Console.WriteLine("");

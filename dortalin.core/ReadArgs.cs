@@ -220,31 +220,27 @@ namespace dortalin.core
 
                 if (args[i].Trim().ToUpper().Equals("--TRAININGOUTFILEFORFIND"))
                 {
-                    ReadAttrib(args, i);
-                    // The value is read twice. The first call has no effect, since ReadAttrib has
-                    // no side effects.
                     Settings.trainingOutFileForFind = ReadAttrib(args, i);
                 }
                 if (args[i].Trim().ToUpper().Equals("--TRAININGNODESCOUNTFORFIND"))
                 {
-                    int tempSomeInt;
-                    if (int.TryParse(ReadAttrib(args, i), out tempSomeInt))
+                    int tempNodesCount;
+                    if (int.TryParse(ReadAttrib(args, i), out tempNodesCount))
                     {
-                        Settings.trainingNodesCountForFind = tempSomeInt;
+                        Settings.trainingNodesCountForFind = tempNodesCount;
                     }
                 }
 
                 if (args[i].Trim().ToUpper().Equals("--TRAININGOUTFILEFORPROVIDE"))
                 {
-                    ReadAttrib(args, i);
                     Settings.trainingOutFileForProvide = ReadAttrib(args, i);
                 }
                 if (args[i].Trim().ToUpper().Equals("--TRAININGNODESCOUNTFORPROVIDE"))
                 {
-                    int tempSomeInt;
-                    if (int.TryParse(ReadAttrib(args, i), out tempSomeInt))
+                    int tempNodesCount;
+                    if (int.TryParse(ReadAttrib(args, i), out tempNodesCount))
                     {
-                        Settings.trainingNodesCountForProvide = tempSomeInt;
+                        Settings.trainingNodesCountForProvide = tempNodesCount;
                     }
                 }
             }

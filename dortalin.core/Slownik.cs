@@ -74,12 +74,12 @@ namespace dortalin.core
                     {
                         listaPozycjiSize = slownik.listaPozycji.Length;
                     }
-                    System.Xml.XmlElement xmRootElm;
+                    System.Xml.XmlElement xmlRootElm;
                     XmlUtils.AddDictRootNode(
                         outDoc,
                         slownik.rodzaj.ToString(),
                         listaPozycjiSize,
-                        out xmRootElm
+                        out xmlRootElm
                         );
 
                     // A null position list is treated as empty, so the root node is still written
@@ -88,7 +88,7 @@ namespace dortalin.core
                     {
                         XmlUtils.AddDictPosNode(
                             outDoc,
-                            xmRootElm,
+                            xmlRootElm,
                             poz
                             );
                     }

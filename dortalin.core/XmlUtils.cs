@@ -200,7 +200,7 @@ namespace dortalin.core
             // Only osoba elements directly under a wyszukiwanie root are read. A file with another
             // root name yields no persons and still returns 0.
             var personNodes = xdoc.SelectNodes("/wyszukiwanie/osoba");
-            var person = new Persons();
+            var persons = new Persons();
 
             foreach (XmlNode personNode in personNodes)
             {
@@ -246,7 +246,7 @@ namespace dortalin.core
                 {
                     // This list is local to the call and is not returned. Its effect depends on
                     // what AddPerson does.
-                    person.AddPerson(idKanc, sprawaR, sprawaA);
+                    persons.AddPerson(idKanc, sprawaR, sprawaA);
                 }
 
                 // Only element children count. Text, whitespace and comment nodes between criteria
@@ -376,7 +376,6 @@ namespace dortalin.core
             int foundedFaultsNo, out XmlElement personEl)
 
         {
-            var rootEl = doc.DocumentElement;
             personEl = doc.CreateElement(string.Empty, "osoba", string.Empty);
             personEl.SetAttribute("id_w_kancelarii", personId);
             personEl.SetAttribute("numer_sprawy", caseNo);
@@ -413,7 +412,6 @@ namespace dortalin.core
             int foundedFaultsNo, string idSrp, string pesel, out XmlElement personEl)
 
         {
-            var rootEl = doc.DocumentElement;
             personEl = doc.CreateElement(string.Empty, "osoba", string.Empty);
 
             personEl.SetAttribute("id_w_kancelarii", personId);
@@ -439,7 +437,6 @@ namespace dortalin.core
         /// </summary>
         public static int AddDictRootNode(XmlDocument doc, string dictType, int posNo, out XmlElement dictEl)
         {
-            var rootEl = doc.DocumentElement;
             dictEl = doc.CreateElement(string.Empty, "slownik", string.Empty);
             dictEl.SetAttribute("rodzaj", dictType);
             dictEl.SetAttribute("liczba_pozycji", posNo.ToString());
@@ -543,9 +540,9 @@ namespace dortalin.core
                     szczegOpisEl.AppendChild(szczegOpisText);
                     szczegolEl.AppendChild(szczegOpisEl);
 
-                    var szczegZrodletText = doc.CreateTextNode(blad.szczegoly[i].zrodlo);
+                    var szczegZrodlText = doc.CreateTextNode(blad.szczegoly[i].zrodlo);
                     var szczegZrodlEl = doc.CreateElement(string.Empty, "zrodlo", string.Empty);
-                    szczegZrodlEl.AppendChild(szczegZrodletText);
+                    szczegZrodlEl.AppendChild(szczegZrodlText);
                     szczegolEl.AppendChild(szczegZrodlEl);
 
                     szczegolyEl.AppendChild(szczegolEl);
@@ -626,9 +623,9 @@ namespace dortalin.core
                     szczegOpisEl.AppendChild(szczegOpisText);
                     szczegolEl.AppendChild(szczegOpisEl);
 
-                    var szczegZrodletText = doc.CreateTextNode(blad.szczegoly[i].zrodlo);
+                    var szczegZrodlText = doc.CreateTextNode(blad.szczegoly[i].zrodlo);
                     var szczegZrodlEl = doc.CreateElement(string.Empty, "zrodlo", string.Empty);
-                    szczegZrodlEl.AppendChild(szczegZrodletText);
+                    szczegZrodlEl.AppendChild(szczegZrodlText);
                     szczegolEl.AppendChild(szczegZrodlEl);
 
                     szczegolyEl.AppendChild(szczegolEl);
@@ -709,9 +706,9 @@ namespace dortalin.core
                     szczegOpisEl.AppendChild(szczegOpisText);
                     szczegolEl.AppendChild(szczegOpisEl);
 
-                    var szczegZrodletText = doc.CreateTextNode(blad.szczegoly[i].zrodlo);
+                    var szczegZrodlText = doc.CreateTextNode(blad.szczegoly[i].zrodlo);
                     var szczegZrodlEl = doc.CreateElement(string.Empty, "zrodlo", string.Empty);
-                    szczegZrodlEl.AppendChild(szczegZrodletText);
+                    szczegZrodlEl.AppendChild(szczegZrodlText);
                     szczegolEl.AppendChild(szczegZrodlEl);
 
                     szczegolyEl.AppendChild(szczegolEl);
@@ -840,7 +837,7 @@ namespace dortalin.core
 
             // Only osoba elements directly under an udostepnianie root are read.
             var personNodes = xdoc.SelectNodes("/udostepnianie/osoba");
-            var person = new Persons();
+            var persons = new Persons();
 
             foreach (XmlNode personNode in personNodes)
             {
@@ -883,7 +880,7 @@ namespace dortalin.core
                 {
                     // Without a handler, the person is stored with empty case numbers, whatever
                     // the request held.
-                    person.AddPerson(idKanc, "", "");
+                    persons.AddPerson(idKanc, "", "");
                 }
 
                 foreach (XmlNode kryteriaNode in personNode.ChildNodes)
@@ -2879,7 +2876,7 @@ namespace dortalin.core
         }
 
         /// <summary>
-        /// This flag is not read anywhere in the code shown.
+        /// This flag is not read anywhere.
         /// </summary>
         static bool writeFullEmptyNodes = true;
 

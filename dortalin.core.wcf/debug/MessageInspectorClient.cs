@@ -24,7 +24,6 @@ namespace dortalin.core.wcf.debug
             // "key: value" line per header.
             foreach (var prop in reply.Properties)
             {
-                string pkey = prop.Key;
                 object pdata = prop.Value;
                 if (pdata is HttpResponseMessageProperty)
                 {
@@ -45,7 +44,6 @@ namespace dortalin.core.wcf.debug
 
         public object BeforeSendRequest(ref Message request, IClientChannel channel)
         {
-            var props = request.Properties;
             var log = new SoapLog();
             string reqPath = BuildLogFileName(_debugLogPath, true);
             log.Write(null, null, reqPath, request.ToString(), "");
