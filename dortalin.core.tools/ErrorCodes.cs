@@ -39,8 +39,6 @@ namespace dortalin.core.tools
         /// </summary>
         public static string ErrorToStr(int code)
         {
-            string ret = "???";
-
             switch (code)
             {
                 case OK           : return "Ok";
@@ -68,7 +66,7 @@ namespace dortalin.core.tools
                 case UNEXPECTED_EXCEPTION: return "Nieoczekiwany błąd";
             }
 
-            return ret;
+            return "???";
         }
 
     }

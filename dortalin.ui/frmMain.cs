@@ -35,7 +35,7 @@ namespace dortalin.ui
             this.Text = "SRP Pesel - klient usług web service [" + Utils.GetVersion() + "]";
             PutConfigButton();
             ShowOperInfo();
-            ReadTrainigMode();
+            ReadTrainingMode();
         }
 
         private void rbFind_Click(object sender, EventArgs e)
@@ -64,7 +64,7 @@ namespace dortalin.ui
         /// the field default in place. trainingMode is clamped to 0 or 1, and node counts below 1
         /// reset to 2.
         /// </summary>
-        private void ReadTrainigMode()
+        private void ReadTrainingMode()
         {
             try
             {
